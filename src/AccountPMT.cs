@@ -1,0 +1,893 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.Threading;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Diagnostics;
+
+namespace PRIRETIA
+{
+    public partial class AccountPMT : Form
+    {
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.PMT curPMT;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.User curUser;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.FileTransferClient curClient;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.Konten[] curKonten;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] BuchungenPMT;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] BuchungenKTO;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.BBuch[] Beschlussbuch;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.KTOSaldo[] CLISalden;
+
+        //Wirtschaftsjahre
+        private DateTime StartWJahrWHGKTO;
+        private DateTime StartWJahrOBJSalden;
+
+        /// <summary>
+        /// Running balance of the apartment account, shown on the master-data page.
+        /// </summary>
+        private double FSaldo;
+        private string FRootFolderServer;
+        private string[] FADRFiles;
+
+        /// <summary>
+        /// Set only while RemoveTabPages is running.
+        /// </summary>
+        private Boolean FRemoving;
+
+
+        /// <summary>
+        /// The form stays empty until SetPMT supplies the PMT, user, client and server root.
+        /// </summary>
+        public AccountPMT()
+        {
+            InitializeComponent();
+        }
+
+        private void GetKonten()
+        {
+            // The account list needs the ktrid for this object, so that number is fetched first.
+            int ktrid = curClient.GetKTRID(0, curPMT.OBJ, Constants.DBName());
+
+            curKonten = curClient.GetKTOList(ktrid, 0, Constants.DBName());
+
+        }
+
+        private void GetBBuch()
+        {
+            Beschlussbuch = curClient.GetBeschluesse(curPMT.OBJ, Constants.DBName());
+        }
+
+        private void GetCLISalden()
+        {
+            // The balances cover the same inclusive one-year window as the bookings, counted from
+            // StartWJahrOBJSalden.
+            CLISalden = curClient.GetSalden(0, curPMT.OBJ, curKonten, 
+                StartWJahrOBJSalden, StartWJahrOBJSalden.AddYears(1).AddDays(-1), Constants.DBName());            
+        }
+
+        private void GetEinzelbuchungenPMT()
+        {
+            //Ermittle alle Buchungen zu einem PMT
+
+            BuchungenPMT = curClient.BuchungsListOBJKTNUNR(curPMT.OBJ, curPMT.KTO,
+                curPMT.UNR, StartWJahrWHGKTO,
+                StartWJahrWHGKTO.AddYears(1).AddDays(-1), Constants.DBName());
+
+            //Ermittle das Gesamtsaldo
+            foreach (PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen saldo in BuchungenPMT)
+            {
+                // The balance is the sum of Haben minus Soll over all bookings. For example, Haben
+                // 500 and Soll 450 add +50. FSaldo is only zeroed in SetPMT, so this method adds
+                // onto whatever value it already holds.
+                FSaldo += Convert.ToDouble(saldo.Haben) - Convert.ToDouble(saldo.Soll);   
+            }
+        }
+
+        private void SetColumnWidth(Int32 flag)
+        {
+            int w;
+            int wz;
+            int wa;
+            int wb;
+            int wc;
+            int wd;
+            int we;
+            int wf;
+            int wg;
+            int wh;
+            int wi;
+            int wj;
+            int wk;
+            int wl;
+            int wm;
+            int wn;
+            int wo;
+            int wp;
+
+            switch (flag)
+            {
+                case 0: //Detailierte WHG Buchungen
+                    w = rgvBuhaWHGKTN.Width;
+
+                    // Each width is a fraction of the grid width, truncated, minus 1 pixel. For
+                    // example, with w = 538, 0.2 gives 107.6, which becomes 107 and then 106. The
+                    // fractions in this case add up to 0.9, so the four columns never fill the
+                    // whole grid.
+                    wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    wa = Convert.ToInt16(Math.Truncate((w * 0.5))) - 1;
+                    wb = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    wc = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+
+                    rgvBuhaWHGKTN.Columns["Buchungsdatum"].Width = wz;
+                    rgvBuhaWHGKTN.Columns["Soll"].Width = wb;
+                    rgvBuhaWHGKTN.Columns["Haben"].Width = wc;
+                    rgvBuhaWHGKTN.Columns["Buchungstext"].Width = wa;
+                    rgvBuhaWHGKTN.Columns["ID"].IsVisible = false;
+                    rgvBuhaWHGKTN.Columns["Beleg"].IsVisible = false;
+                    rgvBuhaWHGKTN.Columns["PathOfDoc"].IsVisible = false;
+                    break;
+
+                case 1: //Objektsalden
+                    w = rgvCLISalden.Width;
+
+                    wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    we = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    wf = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    wg = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+
+                    rgvCLISalden.Columns["Bezeichnung"].Width = wa;
+                    rgvCLISalden.Columns["Startwert"].Width = we;
+                    rgvCLISalden.Columns["Bewegung"].Width = wf;
+                    rgvCLISalden.Columns["Saldo"].Width = wg;
+                    break;
+
+                case 2: //Beschlussbuch
+                    w = rgvBBuch.Width;
+
+                    wa = Convert.ToInt16(Math.Truncate((w * 0.55))) - 1;
+                    wh = Convert.ToInt16(Math.Truncate((w * 0.05))) - 1;
+                    wz = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    wi = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+
+                    rgvBBuch.Columns["Next"].IsVisible = false;
+                    rgvBBuch.Columns["LFD"].Width = wh;
+                    rgvBBuch.Columns["Datum"].Width = wz;
+                    rgvBBuch.Columns["Titel"].Width = wa;
+                    rgvBBuch.Columns["Status"].Width = wi;
+                    break;
+
+                case 3: //Buchungseingänge (PMT)
+                    w = rgvBuchungen.Width;
+
+                    wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    wb = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    wc = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    wj = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+
+
+                    rgvBuchungen.Columns["Buchungsdatum"].Width = wz;
+                    rgvBuchungen.Columns["Soll"].Width = wb;
+                    rgvBuchungen.Columns["Haben"].Width = wc;
+                    rgvBuchungen.Columns["Buchungstext"].Width = wa;
+                    rgvBuchungen.Columns["ID"].IsVisible = false;
+                    rgvBuchungen.Columns["PathOfDoc"].IsVisible = false; 
+                    rgvBuchungen.Columns["Next"].IsVisible = false;
+                    rgvBuchungen.Columns["Soll"].FormatString = "{0:d}";
+                    break;
+                
+                case 4: //Detailierte Buchungseingänge (PMT)
+                    w = rgvBuchungen.Width;
+
+                    wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    wb = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    wc = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    wj = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+
+                    rgvBuhaDetails.Columns["Buchungsdatum"].Width = wz;
+                    rgvBuhaDetails.Columns["Soll"].Width = wb;
+                    rgvBuhaDetails.Columns["Haben"].Width = wc;
+                    rgvBuhaDetails.Columns["Buchungstext"].Width = wa;
+                    rgvBuhaDetails.Columns["ID"].IsVisible = false;
+                    rgvBuhaDetails.Columns["PathOfDoc"].IsVisible = false;
+                    rgvBuhaDetails.Columns["Next"].IsVisible = false;
+                    break;
+                
+                case 5: //Dokumente
+                    w = rgvDocuments.Width;
+
+                    // The document grid has one visible column, and it takes the full width minus
+                    // 1.
+                    rgvDocuments.Columns["Name"].Width = w - 1;
+                    break;
+
+                case 6: //Schriftverkehr
+                    w = rgvADRFiles.Width;
+
+                    wl = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    wo = Convert.ToInt16(Math.Truncate((w * 0.35))) - 1;
+                    wz = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+
+                    rgvADRFiles.Columns["Name"].Width = wl;
+                    rgvADRFiles.Columns["Comment"].Width = wo;
+                    rgvADRFiles.Columns["Date"].Width = wz;
+                    rgvADRFiles.Columns["Date"].HeaderText = "Änderungsdatum";
+                    rgvADRFiles.Columns["Date"].FormatString = "{0:dd.MM.yyyy}";
+                    rgvADRFiles.Columns["ID"].IsVisible = false;
+                    rgvADRFiles.Columns["Comment"].HeaderText = "Betreff";
+                    break;
+
+                case 7: //Handwerker
+                    w = rgvCompanies.Width;
+
+                    wl = Convert.ToInt16(Math.Truncate((w * 0.25))) - 1;
+                    wm = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    wn = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    wp = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    wk = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+
+                    rgvCompanies.Columns["Name"].Width = wl;
+                    rgvCompanies.Columns["Phone"].Width = wm;
+                    rgvCompanies.Columns["Mobile"].Width = wn;
+                    rgvCompanies.Columns["Mail"].Width = wp;
+                    rgvCompanies.Columns["Gewerk"].Width = wk;
+                    rgvCompanies.Columns["Phone"].HeaderText = "Telefon";
+                    rgvCompanies.Columns["Mobile"].HeaderText = "Mobil";
+                    break;
+            }
+        }
+
+        private void SetTimeSpan(Int32 flag)
+        {
+            switch (flag)
+            {
+                case 0: //Buchungen zum PMT
+                    tbTimeSpanWHG.Text = StartWJahrWHGKTO.ToShortDateString() + " - " +
+                        StartWJahrWHGKTO.AddYears(1).AddDays(-1).ToShortDateString();
+
+                    //Lade Buchungen
+                    GetEinzelbuchungenPMT();
+
+                    //Datasource
+                    Buha[] Buchungsliste;
+                    Buchungsliste = BuhaList.BuchungsData(BuchungenPMT);
+                    rgvBuhaWHGKTN.DataSource = Buchungsliste;
+                    rgvBuhaWHGKTN.Columns["Next"].IsVisible = false;
+                    rgvBuhaWHGKTN.Columns["Soll"].TextAlignment =
+                        System.Drawing.ContentAlignment.MiddleRight;
+                    rgvBuhaWHGKTN.Columns["Haben"].TextAlignment =
+                        System.Drawing.ContentAlignment.MiddleRight;
+
+                    SetColumnWidth(0);
+                    break;
+
+                case 1: //CLI Salden
+                    tbTimeSpanOBJ.Text = StartWJahrOBJSalden.ToShortDateString() + " - " +
+                        StartWJahrOBJSalden.AddYears(1).AddDays(-1).ToShortDateString();
+
+                    //Lade Salden 
+                    GetCLISalden();
+
+                    //Datasource
+                    OBBEMEXSaldo[] SaldenListe;
+                    // The balances are joined with the account list. The Konto column is hidden
+                    // but still read when the bookings tab opens.
+                    SaldenListe = Salden.Data(CLISalden, curKonten);
+                    rgvCLISalden.DataSource = SaldenListe;
+                    rgvCLISalden.Columns["Next"].IsVisible = false;
+                    rgvCLISalden.Columns["Konto"].IsVisible = false;
+                    rgvCLISalden.Columns["Startwert"].TextAlignment =
+                        System.Drawing.ContentAlignment.MiddleRight;
+                    rgvCLISalden.Columns["Bewegung"].TextAlignment =
+                        System.Drawing.ContentAlignment.MiddleRight;
+                    rgvCLISalden.Columns["Saldo"].TextAlignment =
+                        System.Drawing.ContentAlignment.MiddleRight;
+
+                    // Startwert is shown as the opening balance.
+                    rgvCLISalden.Columns["Startwert"].HeaderText = "Eröffnung";
+
+                    SetColumnWidth(1);
+                    break;
+            }            
+        }
+
+        public void SetPMT(string RootFolderServer, 
+            PRIRETIA.OBBEMEX_ONLINE_SERVER.PMT thisPMT,
+            PRIRETIA.OBBEMEX_ONLINE_SERVER.User thisUser,
+            PRIRETIA.OBBEMEX_ONLINE_SERVER.FileTransferClient thisClient,
+            string [] ADRFiles
+            )
+        {
+            //Daten setzen
+            curPMT = thisPMT;
+            curUser = thisUser;
+            curClient = thisClient;
+            FRootFolderServer = RootFolderServer;
+            FADRFiles = ADRFiles;
+
+            FRemoving = false;
+                                    
+            //Lade Konten
+            GetKonten();
+
+            //Lade Wirtschaftsjahr
+            object ret;
+            ret = curClient.GetWJahr(0, curPMT.OBJ, Constants.DBName());
+
+            // If the server returns no fiscal year, both start dates keep their default DateTime
+            // value.
+            if (ret != null)
+            {
+                // The apartment account and the object balances both start from the same fiscal
+                // year, but each is then paged on its own.
+                StartWJahrWHGKTO = Convert.ToDateTime(ret);
+                StartWJahrOBJSalden = Convert.ToDateTime(ret);
+            }
+
+            //Lade Buchungen
+            FSaldo = 0;
+            GetEinzelbuchungenPMT();
+            lbSaldo.Text = Tools.Format(FSaldo);
+
+            // Beschlussbuch is filled only when this thread finishes. label7_Click reads it on the
+            // UI thread without waiting for the thread.
+            Thread T_GetBBuch = new Thread(new ThreadStart(GetBBuch));
+            T_GetBBuch.Start();
+
+            //Überschrift setzen
+            Text = Tools.Decrypt(thisPMT.PMTName) + " (" + thisPMT.OBJ.ToString() + " - " +
+                thisPMT.KTO.ToString() + " - " + thisPMT.UNR.ToString() + ")";
+
+            // For a PMT that is not WEG, the entries for resolution book, object balances and
+            // tenants are hidden.
+            if (!curPMT.PMTisWEG)
+            {
+                lbBBuch.Visible = false;
+                lbOBJSalden.Visible = false;
+                lbSEV.Visible = false;
+            }
+
+            //Knoten im TreeView mit Root des Servers belegen
+            tvDocuments.Nodes["knRoot"].Nodes["knOBJ"].Tag = RootFolderServer + @"OBJ-" + curPMT.OBJ.ToString() + "\\Web";
+            tvDocuments.Nodes["knRoot"].Nodes["knWHG"].Tag = RootFolderServer + @"OBJ-" + curPMT.OBJ.ToString() + "\\Einheiten\\" + curPMT.OBJ.ToString() + "-" + curPMT.KTO.ToString() + @"\Web";
+            tvDocuments.Nodes["knRoot"].Nodes["knVertrag"].Tag = RootFolderServer + @"OBJ-" + curPMT.OBJ.ToString() + @"\Vertraege\" + curPMT.OBJ.ToString() + "-" + curPMT.KTO.ToString() + "-" + curPMT.UNR.ToString() + @"\Web";
+            // With no correspondence files, the knSV node is removed. Any exception from that
+            // removal is ignored.
+            if (FADRFiles == null)
+            {
+                try
+                {
+                    tvDocuments.Nodes.Remove(tvDocuments.Nodes["knSV"]);
+                }
+                catch { }
+            }
+
+            //Tab Stammdaten Adressdaten
+            lbWHO.Text = Tools.Decrypt(curUser.Vorname) + " " + Tools.Decrypt(curUser.Nachname);
+            lbStreet.Text = Tools.Decrypt(curUser.Strasse);
+            lbZipCity.Text = curUser.PLZ.ToString() + " " + Tools.Decrypt(curUser.Ort);
+            lbPhonePriv.Text = Tools.Decrypt(curUser.Phone1);
+            lbPhoneBiz.Text = Tools.Decrypt(curUser.Phone2);
+            lbPhoneMobile.Text = Tools.Decrypt(curUser.Phone3);
+            lbMailPriv.Text = Tools.Decrypt(curUser.Mail1);
+            lbMailBiz.Text = Tools.Decrypt(curUser.Mail2);
+
+
+            // The form opens on the master-data page.
+            label1_Click(null, EventArgs.Empty);
+        }
+
+        private void RemoveTabPages()
+        {
+            // The wait cursor is turned on here, and every caller resets it to Default once its
+            // page is added.
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            // Removing pages changes the selected tab and fires SelectedIndexChanged. While this
+            // flag is set, that handler loads nothing.
+            FRemoving = true;
+            foreach (TabPage tab in tabControl1.TabPages)
+            {
+                tabControl1.TabPages.Remove(tab);
+            }
+            FRemoving = false;
+        }
+        private void label1_Click(object sender, EventArgs e)
+        {
+            RemoveTabPages();
+            tabControl1.TabPages.Add(tabHome);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void label2_Click(object sender, EventArgs e)
+        {
+            RemoveTabPages();
+            SetTimeSpan(0);
+            tabControl1.TabPages.Add(tabWHGKTO);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void AccountPMT_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Only a close started by the user is cancelled, so the window stays open. Other close
+            // reasons, such as application exit or system shutdown, still go through.
+            e.Cancel = (e.CloseReason == CloseReason.UserClosing);
+        }
+
+        private void label5_Click(object sender, EventArgs e)
+        {
+            RemoveTabPages();
+            tabControl1.TabPages.Add(tabDocs);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void label6_Click(object sender, EventArgs e)
+        {
+            RemoveTabPages();
+            SetTimeSpan(1);
+            tabControl1.TabPages.Add(tabOBJSalden);
+            tabControl1.TabPages.Add(tabBuhaList);
+            tabControl1.TabPages.Add(tabBuhaDetails);
+            SetColumnWidth(1);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void label7_Click(object sender, EventArgs e)
+        {
+            RemoveTabPages();
+
+
+            BBuch[] ListBeschluesse;
+            // The grid shows whatever the background load has put into Beschlussbuch so far.
+            ListBeschluesse = BBuchList.BeschlussbuchData(Beschlussbuch);            
+            rgvBBuch.DataSource = ListBeschluesse;
+
+            tabControl1.TabPages.Add(tabBBuch);
+            tabControl1.TabPages.Add(tabBeschluss);
+            SetColumnWidth(2);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void label9_Click(object sender, EventArgs e)
+        {
+            RemoveTabPages();
+
+            //Daten holen
+            PRIRETIA.OBBEMEX_ONLINE_SERVER.Company[] compList = curClient.GetServiceCompanies(curPMT.OBJ,
+                Constants.DBName());
+
+            // Contractors are fetched again each time this page is opened.
+            rgvCompanies.DataSource = CompanyList.Data(compList);
+
+            tabControl1.TabPages.Add(tabCompanies);
+            SetColumnWidth(7);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+        
+        private void button1_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            // Moves the apartment-account period back one year and reloads bookings and grid.
+            StartWJahrWHGKTO = StartWJahrWHGKTO.AddYears(-1);
+            SetTimeSpan(0);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            // Moves the apartment-account period forward one year and reloads.
+            StartWJahrWHGKTO = StartWJahrWHGKTO.AddYears(1);
+            SetTimeSpan(0);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void AccountPMT_ResizeEnd(object sender, EventArgs e)
+        {
+            // Columns are looked up by name, and the names exist only after a data source is
+            // bound. For that reason, only bound grids are resized.
+            if (rgvBuhaWHGKTN.DataSource != null)
+            {
+                SetColumnWidth(0);
+            }
+            if (rgvCLISalden.DataSource != null)
+            {
+                SetColumnWidth(1);
+            }
+            if (rgvBBuch.DataSource != null)
+            {
+                SetColumnWidth(2);
+            }
+            if (rgvBuchungen.DataSource != null)
+            {
+                SetColumnWidth(3);
+            }
+            if (rgvBuhaDetails.DataSource != null)
+            {
+                SetColumnWidth(4);
+            }
+            if (rgvDocuments.DataSource != null)
+            {
+                SetColumnWidth(5);
+            }
+            if (rgvADRFiles.DataSource != null)
+            {
+                SetColumnWidth(6);
+            }
+            if (rgvCompanies.DataSource != null)
+            {
+                SetColumnWidth(7);
+            }
+        }
+
+        private Boolean SubNodeExists(TreeNode CurrentNode, string s)
+        {
+            Boolean exists = false;
+
+            foreach (TreeNode aufbau in CurrentNode.Nodes)
+            {
+                // The loop checks every child and never stops early. Matching is by node text and
+                // is case-sensitive.
+                exists = exists || (aufbau.Text == s);
+            }
+            return exists;
+        }
+
+        private void tvDocuments_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if ((sender as TreeView).SelectedNode.Tag != null)
+            {                
+                string src = (sender as TreeView).SelectedNode.Tag.ToString();
+                
+                // The "ADRFiles" Tag marks the correspondence node. Its list comes from the text
+                // archive of the address, not from a server directory.
+                if (src == "ADRFiles")
+                {
+                    //Lade Files          
+                    ADRFiles[] ListADRFiles;
+
+                    PRIRETIA.OBBEMEX_ONLINE_SERVER.Texte[] curTexte = 
+                        curClient.TextArchivADR(curPMT.ADRID, FADRFiles,
+                        Constants.DBName());
+
+                    ListADRFiles = ADRFileList.Data(curTexte, curPMT.ADRID);
+
+                    rgvADRFiles.DataSource = ListADRFiles;
+
+                    RemoveTabPages();
+                    tabControl1.TabPages.Add(tabSV);
+                    SetColumnWidth(6);
+                    System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                }
+                else
+                {
+                    //Lade Sub Directory             
+                    string[] ListDIR = curClient.GetDirectories(src, false, 
+                        Constants.DBName());
+
+                    if (ListDIR != null)
+                    {
+                        foreach (string ITEM in ListDIR)
+                        {
+                            string DIRName = Path.GetFileName(ITEM);
+
+                            // Selecting a node again reloads its directories. This check stops the
+                            // same subfolder from being added twice.
+                            if (!SubNodeExists((sender as TreeView).SelectedNode, DIRName))
+                            {
+                                TreeNode subnode = (sender as TreeView).SelectedNode.Nodes.Add(DIRName);
+
+                                // A child's Tag is its parent path plus the folder name, so
+                                // selecting the child lists that server directory.
+                                subnode.Tag = src + @"\" + DIRName;
+                            }
+                        }
+                    }
+
+                    //Lade Files im DIR
+                    string[] ListFiles = curClient.GetFiles(src, false, 
+                        Constants.DBName());
+
+                    if (ListFiles != null)
+                    {
+                        Files[] newListFiles;
+                        newListFiles = FileList.Data(ListFiles);
+
+                        rgvDocuments.DataSource = newListFiles;
+                        // FullPath is hidden but stays in the row, because btnOpenDoc_Click reads
+                        // it to fetch the file.
+                        rgvDocuments.Columns["FullPath"].IsVisible = false;
+
+                        RemoveTabPages();
+                        tabControl1.TabPages.Add(tabDocs);
+                        SetColumnWidth(5);
+                        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                    }
+                    else
+                    {
+                        // With no file list, the grid is cleared and the open button disabled, and
+                        // the current tab stays as it is.
+                        rgvDocuments.DataSource = null;                        
+                        btnOpenDoc.Enabled = false;
+                    }
+                }
+            }
+
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Loading is skipped while RemoveTabPages is emptying the tab control.
+            if (!FRemoving)
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+
+                if (tabControl1.SelectedTab == tabBuhaList)
+                {
+                    //Zeige Mietkonto
+                    int konto = Convert.ToInt32((rgvCLISalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto);
+
+                    //Lade Alle Buchungen im Zeitraum
+                    BuchungenKTO = curClient.BuchungsListCLI(curPMT.CLI, konto, 
+                        StartWJahrOBJSalden, StartWJahrOBJSalden.AddYears(1).AddDays(-1), 
+                        Constants.DBName());
+
+                    //Buchungen
+                    Buha[] Buchungsliste;
+                    Buchungsliste = BuhaList.BuchungsData(BuchungenKTO);
+                    rgvBuchungen.DataSource = Buchungsliste;
+                    SetColumnWidth(3);
+
+                    // Called directly so the receipt button matches the newly bound rows.
+                    rgvBuchungen_SelectionChanged(null, EventArgs.Empty);
+                }
+                else if (tabControl1.SelectedTab == tabBuhaDetails)
+                {
+                    //Buha ID auslesen
+                    int ID = Convert.ToInt32((rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).ID);
+
+                    //Details anzeigen
+                    PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] linesBuha;
+                    linesBuha = curClient.BuchungsListDetail(ID, Constants.DBName());
+
+                    Buha[] Buchungsliste;
+                    Buchungsliste = BuhaList.BuchungsData(linesBuha);
+
+                    rgvBuhaDetails.DataSource = Buchungsliste;
+                    SetColumnWidth(4);
+
+                    rgvBuhaDetails_SelectionChanged(null, EventArgs.Empty);
+                }
+                else if (tabControl1.SelectedTab == tabBeschluss)
+                {
+                    //Beschluss anzeigen
+                    int indexBBuch = rgvBBuch.SelectedRows[0].Index;
+                    // LFD is the running number that identifies the resolution passed to
+                    // GetBeschluss.
+                    int LFDBBuch = Convert.ToInt32((rgvBBuch.SelectedRows[0].DataBoundItem as BBuch).LFD);
+
+                    PRIRETIA.OBBEMEX_ONLINE_SERVER.Beschluss curBeschl 
+                        = curClient.GetBeschluss(curPMT.OBJ, LFDBBuch, Constants.DBName());
+
+                    rtbBeschluss.Text = Tools.Decrypt(curBeschl.Text);
+                    rtbHistory.Text = Tools.Decrypt(curBeschl.History);
+                }
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+            }
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string file = (rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).PathOfDoc;
+
+                PRIRETIA.OBBEMEX_ONLINE_SERVER.TransferRequest cloudFile = 
+                    curClient.GetFile(file, true, Constants.DBName());
+
+                //C-Zugriff
+                string filenameApp = System.Environment.GetFolderPath(
+                    System.Environment.SpecialFolder.ApplicationData);
+
+                string filename = filenameApp + @"\OBBEMEX\Online\";
+
+                // The receipt path from the server has every "@" removed and is then placed under
+                // the local cache folder in AppData. The check below decides whether the result
+                // stays inside that folder.
+                string newFile = filename + file.Replace("@", "");
+
+                // If the path would land outside the cache folder, the method returns quietly:
+                // nothing is written and nothing is opened.
+                if (!IsInsideFolder(filename, newFile))
+                {
+                    return;
+                }
+
+                string newFileDir = Path.GetDirectoryName(newFile);
+
+                if (!Directory.Exists(newFileDir))
+                {
+                    Directory.CreateDirectory(newFileDir);
+                }
+
+                // The file must be fully written before Process.Start hands it to the application
+                // associated with its extension.
+                Tools.SaveFileStream(newFile, new MemoryStream(cloudFile.Content));
+
+                System.Diagnostics.Process.Start(newFile);
+
+            }
+            catch { } 
+        }
+
+        private void rgvBuchungen_SelectionChanged(object sender, EventArgs e)
+        {
+            // With no selection, the button is disabled and the method returns before any row is
+            // read.
+            if (rgvBuchungen.SelectedRows.Count == 0)
+            {
+                btnBelegBuchung.Enabled = false;
+                return;
+            }
+
+            //Check Beleg vorhanden
+            string cur_BelegInd = (rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).Beleg;
+
+            // A receipt counts as present only when Beleg is exactly "Ja".
+            btnBelegBuchung.Enabled = (cur_BelegInd == "Ja");
+        }
+        
+        private void button7_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int selInd = rgvBuhaDetails.SelectedRows[0].Index;
+                // The receipt path is read from the hidden PathOfDoc cell of the selected row.
+                string file = rgvBuhaDetails.Rows[selInd].Cells["PathOfDoc"].Value.ToString();
+
+                PRIRETIA.OBBEMEX_ONLINE_SERVER.TransferRequest cloudFile =
+                    curClient.GetFile(file, true, Constants.DBName());
+
+                //C-Zugriff
+                string filenameApp = System.Environment.GetFolderPath(
+                    System.Environment.SpecialFolder.ApplicationData);
+
+                string filename = filenameApp + @"\OBBEMEX\Online\";
+
+                string newFile = filename + file.Replace("@", "");
+
+                if (!IsInsideFolder(filename, newFile))
+                {
+                    return;
+                }
+
+                string newFileDir = Path.GetDirectoryName(newFile);
+
+                if (!Directory.Exists(newFileDir))
+                {
+                    Directory.CreateDirectory(newFileDir);
+                }
+
+                Tools.SaveFileStream(newFile, new MemoryStream(cloudFile.Content));
+                System.Diagnostics.Process.Start(newFile);
+            }
+            catch { }
+        }
+
+        private void rgvBuhaDetails_SelectionChanged(object sender, EventArgs e)
+        {
+            //Check Beleg vorhanden
+            string cur_BelegInd = (rgvBuhaDetails.SelectedRows[0].DataBoundItem as Buha).Beleg;
+
+            btnBelegDetails.Enabled = (cur_BelegInd == "Ja");
+        }
+
+        private void btnOpenDoc_Click(object sender, EventArgs e)
+        {
+            int selInd = rgvDocuments.SelectedRows[0].Index;
+
+            //Beleg öffnen
+            string file = rgvDocuments.Rows[selInd].Cells["FullPath"].Value.ToString();
+
+            PRIRETIA.OBBEMEX_ONLINE_SERVER.TransferRequest cloudFile = 
+                curClient.GetFile(file, false, Constants.DBName());
+                                    
+            //C-Zugriff
+            string filenameApp = System.Environment.GetFolderPath(
+                System.Environment.SpecialFolder.ApplicationData);
+
+            string filename = filenameApp + @"\OBBEMEX\Online\";
+
+            // Removing the server root makes the local copy mirror the server tree below that
+            // root. For example, Root + "OBJ-12\Web\a.pdf" becomes
+            // "…\OBBEMEX\Online\OBJ-12\Web\a.pdf".
+            string newFile = filename + file.Replace(FRootFolderServer, "");
+
+            if (!IsInsideFolder(filename, newFile))
+            {
+                return;
+            }
+
+            string newFileDir = Path.GetDirectoryName(newFile);
+
+            if (!Directory.Exists(newFileDir))
+            {
+                Directory.CreateDirectory(newFileDir);
+            }
+
+            Tools.SaveFileStream(newFile, new MemoryStream(cloudFile.Content));
+            System.Diagnostics.Process.Start(newFile);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            // Moves the object-balance period forward one year and reloads the balances.
+            StartWJahrOBJSalden = StartWJahrOBJSalden.AddYears(1);
+            SetTimeSpan(1);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            // Moves the object-balance period back one year and reloads the balances.
+            StartWJahrOBJSalden = StartWJahrOBJSalden.AddYears(-1);
+            SetTimeSpan(1);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void btnOpenADRFile_Click(object sender, EventArgs e)
+        {
+            // The button reuses the double-click handler, which reads neither sender nor e.
+            rgvADRFiles_DoubleClick(null, EventArgs.Empty);
+        }
+
+        private void rgvADRFiles_DoubleClick(object sender, EventArgs e)
+        {
+            ADRFiles curFile = ((rgvADRFiles.SelectedRows[0].DataBoundItem as ADRFiles));
+
+            // Correspondence is opened from the local cache as <ADRID>\<ID>.pdf. Nothing is
+            // downloaded here.
+            string fileName = (curFile.ID).ToString() + ".pdf";
+
+            string filenameApp = System.Environment.GetFolderPath(
+                System.Environment.SpecialFolder.ApplicationData);
+
+            string filename = filenameApp + @"\OBBEMEX\Online\" + curPMT.ADRID.ToString() + "\\";
+
+            string fullFilename = filename + fileName;
+
+            System.Diagnostics.Process.Start(fullFilename);
+        }
+        
+
+        private static Boolean IsInsideFolder(string baseFolder, string path)
+        {
+            // Both paths go through GetFullPath before comparing, so ".." segments in a
+            // server-supplied name are resolved first. A name that climbs out of the cache folder
+            // then fails the prefix test.
+            string fullBase = Path.GetFullPath(baseFolder);
+            // Adding the trailing separator stops a sibling folder that shares the prefix from
+            // passing. Without it, "…\Online2\x" would match the base "…\Online".
+            if (!fullBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                fullBase += Path.DirectorySeparatorChar;
+            }
+            // Windows paths ignore case, so an ordinal case-insensitive prefix test decides
+            // containment.
+            return Path.GetFullPath(path).StartsWith(fullBase, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private void rgvDocuments_SelectionChanged(object sender, EventArgs e)
+        {
+            // Opening is possible only while a document row is selected.
+            btnOpenDoc.Enabled = !(rgvDocuments.SelectedRows == null) && rgvDocuments.SelectedRows.Count > 0;   
+        }
+
+    }           
+}
