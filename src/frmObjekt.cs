@@ -7,7 +7,6 @@ namespace PRIRETIA
     using System.Windows.Forms;
     using Telerik.WinControls.UI;
     using PRIRETIA.OBBEMEX_ONLINE_SERVER;
-    using GLOBALTOOLS;
 
     /// <summary>
     /// Window for one property, showing its debtors and their postings, or account balances per
@@ -38,7 +37,7 @@ namespace PRIRETIA
         private int curOBJ;
         private FileTransferClient curClient;
         private Konten[] curKonten;
-        private Debitor[] curDebitoren;
+        private OBBEMEX_ONLINE_SERVER.Debitor[] curDebitoren;
         private Einzelbuchungen[] BuchungenKTO;
         private KTOSaldo[] OBJSalden;
         private DateTime StartWJahrWHGKTO;
