@@ -245,6 +245,9 @@ namespace PRIRETIA
                 }
             }
 
+            // The choice among several accounts of the new kind must be open.
+            cbAccount.Enabled = (DropDowns > 1);
+
             if (DropDowns == 1)
             {
                 // Take first

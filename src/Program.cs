@@ -11,6 +11,9 @@ namespace PRIRETIA
         [STAThread]
         static void Main()
         {
+            // Mono's WCF client finishes its calls through the current synchronization context,
+            // so the WinForms one would block the UI thread that waits for the reply.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // Visual styles must be enabled before any form is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
