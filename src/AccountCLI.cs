@@ -323,6 +323,7 @@ namespace PRIRETIA
             this.btnBelegDetails.TabIndex = 4;
             this.btnBelegDetails.Text = "Beleg zu ausgeählter Buchung anzeigen";
             this.btnBelegDetails.UseVisualStyleBackColor = true;
+            this.btnBelegDetails.Click += new System.EventHandler(this.btnBelegBuchung_Click);
             // 
             // AccountCLI
             // 
@@ -381,11 +382,7 @@ namespace PRIRETIA
             // The wait cursor stays on until the caller has added its pages and set the cursor
             // back to Default.
             Cursor.Current = Cursors.WaitCursor;
-            foreach (object current in this.tabControl1.TabPages)
-            {
-                TabPage tp = (TabPage)current;
-                this.tabControl1.TabPages.Remove(tp);
-            }
+            this.tabControl1.TabPages.Clear();
             this.FRemoving = false;
         }
 
@@ -676,37 +673,9 @@ namespace PRIRETIA
 
         private void btnBelegBuchung_Click(object sender, EventArgs e)
         {
-            string doc = (this.rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).PathOfDoc;
-            string spath = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-
-            // Receipts are stored under the roaming application data folder in OBBEMEX\Online,
-            // with every '@' removed from the server path.
-            string destDir = Path.GetFullPath(spath + @"\OBBEMEX\Online\");
-            string destPath = Path.GetFullPath(destDir + doc.Replace("@", ""));
-
-            // GetFullPath resolves any ".." segments. A result outside destDir ends the click
-            // without downloading or opening anything.
-            if (!destPath.StartsWith(destDir, StringComparison.OrdinalIgnoreCase))
-            {
-                return;
-            }
-
-            // The server is asked for the path exactly as stored, including any '@'. Only the
-            // local file name drops it.
-            OBBEMEX_ONLINE_SERVER.TransferRequest transferRequest = this.curClient.GetFile(doc, true, Constants.DBName());
-
-            string NewDir = Path.GetDirectoryName(destPath);
-
-            if (!Directory.Exists(NewDir))
-            {
-                Directory.CreateDirectory(NewDir);
-            }
-
-            Tools.SaveFileStream(destPath, new MemoryStream(transferRequest.Content));
-
-            // The file is opened with the program the shell associates with its extension.
-            System.Diagnostics.Process.Start(destPath);
-
+            // The button on Buchungs-Details shows the receipt of the detail line selected there.
+            Telerik.WinControls.UI.RadGridView grid = sender == this.btnBelegDetails ? this.rgvBuhaDetails : this.rgvBuchungen;
+            Tools.ShowBeleg((grid.SelectedRows[0].DataBoundItem as Buha).PathOfDoc, this.curClient);
         }
     }
 }

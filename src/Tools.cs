@@ -48,6 +48,44 @@ namespace PRIRETIA
             fileStream.Dispose();
         }
 
+        /// <summary>
+        /// Fetches a booking's receipt into the local cache and hands it to the shell.
+        /// </summary>
+        /// <param name="doc">Path of the receipt below the server's root folder</param>
+        /// <param name="client">Connection to the online server</param>
+        public static void ShowBeleg(string doc, FileTransferClient client)
+        {
+            string spath = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+
+            // Receipts are stored under the roaming application data folder in OBBEMEX\Online,
+            // with every '@' removed from the server path.
+            string destDir = Path.GetFullPath(spath + @"\OBBEMEX\Online\");
+            string destPath = Path.GetFullPath(destDir + doc.Replace("@", ""));
+
+            // GetFullPath resolves any ".." segments. A result outside destDir ends the click
+            // without downloading or opening anything.
+            if (!destPath.StartsWith(destDir, StringComparison.OrdinalIgnoreCase))
+            {
+                return;
+            }
+
+            // The server is asked for the path exactly as stored, including any '@'. Only the
+            // local file name drops it.
+            OBBEMEX_ONLINE_SERVER.TransferRequest transferRequest = client.GetFile(doc, true, Constants.DBName());
+
+            string NewDir = Path.GetDirectoryName(destPath);
+
+            if (!Directory.Exists(NewDir))
+            {
+                Directory.CreateDirectory(NewDir);
+            }
+
+            Tools.SaveFileStream(destPath, new MemoryStream(transferRequest.Content));
+
+            // The file is opened with the program the shell associates with its extension.
+            System.Diagnostics.Process.Start(destPath);
+        }
+
         public static string Fill(string s, int len, char c, bool left2right)
         {
             if (s.Length == len) return s;

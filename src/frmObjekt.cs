@@ -282,6 +282,7 @@ namespace PRIRETIA
             this.btnBelegBuchung.TabIndex = 2;
             this.btnBelegBuchung.Text = "button1";
             this.btnBelegBuchung.UseVisualStyleBackColor = true;
+            this.btnBelegBuchung.Click += new System.EventHandler(this.btnBelegBuchung_Click);
             // 
             // frmObjekt
             // 
@@ -292,6 +293,7 @@ namespace PRIRETIA
             this.Controls.Add(this.panel1);
             this.Name = "frmObjekt";
             this.Text = "Objekt";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmObjekt_FormClosing);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.tabControl1.ResumeLayout(false);
@@ -401,8 +403,7 @@ namespace PRIRETIA
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             FRemoving = true;
-            foreach (TabPage tp in tabControl1.TabPages)
-                tabControl1.TabPages.Remove(tp);
+            tabControl1.TabPages.Clear();
             FRemoving = false;
         }
 
@@ -536,6 +537,24 @@ namespace PRIRETIA
             }
             string beleg = (rgvKTNBuha.SelectedRows[0].DataBoundItem as Buha).Beleg;
             btnBelegBuchung.Enabled = beleg == "Ja";          
+        }
+
+        private void btnBelegBuchung_Click(object sender, EventArgs e)
+        {
+            Tools.ShowBeleg((rgvKTNBuha.SelectedRows[0].DataBoundItem as Buha).PathOfDoc, curClient);
+        }
+
+        /// <summary>
+        /// Form1 keeps this one window for every object, so a close by the user only hides it and
+        /// "gewähltes Objekt öffnen" can show it again.
+        /// </summary>
+        private void frmObjekt_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
         }
     }
 }
