@@ -22,6 +22,7 @@ namespace PRIRETIA
             treeNode1,
             treeNode2,
             treeNode3});
+            System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode("Schriftverkehr");
             this.panel1 = new System.Windows.Forms.Panel();
             this.tvDocuments = new System.Windows.Forms.TreeView();
             this.lbSEV = new System.Windows.Forms.Label();
@@ -142,8 +143,12 @@ namespace PRIRETIA
             treeNode3.Text = "Vertrag";
             treeNode4.Name = "knRoot";
             treeNode4.Text = "Dokumente";
+            treeNode5.Name = "knSV";
+            treeNode5.Tag = "ADRFiles";
+            treeNode5.Text = "Schriftverkehr";
             this.tvDocuments.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            treeNode4});
+            treeNode4,
+            treeNode5});
             this.tvDocuments.Size = new System.Drawing.Size(147, 284);
             this.tvDocuments.TabIndex = 7;
             this.tvDocuments.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvDocuments_AfterSelect);

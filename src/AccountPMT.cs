@@ -344,11 +344,11 @@ namespace PRIRETIA
                 thisPMT.KTO.ToString() + " - " + thisPMT.UNR.ToString() + ")";
 
             // For a PMT that is not WEG, the entries for resolution book, object balances and
-            // tenants are hidden.
+            // tenants are hidden; the form is reused, so a WEG contract shows the first two again.
+            lbBBuch.Visible = curPMT.PMTisWEG;
+            lbOBJSalden.Visible = curPMT.PMTisWEG;
             if (!curPMT.PMTisWEG)
             {
-                lbBBuch.Visible = false;
-                lbOBJSalden.Visible = false;
                 lbSEV.Visible = false;
             }
 
@@ -390,10 +390,7 @@ namespace PRIRETIA
             // Removing pages changes the selected tab and fires SelectedIndexChanged. While this
             // flag is set, that handler loads nothing.
             FRemoving = true;
-            foreach (TabPage tab in tabControl1.TabPages)
-            {
-                tabControl1.TabPages.Remove(tab);
-            }
+            tabControl1.TabPages.Clear();
             FRemoving = false;
         }
         private void label1_Click(object sender, EventArgs e)
