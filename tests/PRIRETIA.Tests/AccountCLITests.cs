@@ -9,7 +9,7 @@ namespace PRIRETIA.Tests
     /// <summary>The client account window ("Mandant") and the object window it opens, as Form1 joins them.</summary>
     public class AccountCLITests : IDisposable
     {
-        private static readonly string Year2026 = Span(2026);
+        private static readonly string Year2026 = Ui.FiscalYear(2026);
         private readonly Form1 main;
         private readonly AccountCLI client;
 
@@ -23,11 +23,6 @@ namespace PRIRETIA.Tests
         public void Dispose()
         {
             main.Dispose();
-        }
-
-        private static string Span(int year)
-        {
-            return new DateTime(year, 1, 1).ToShortDateString() + " - " + new DateTime(year, 12, 31).ToShortDateString();
         }
 
         private RadGridView Grid(object form, string name)
@@ -94,7 +89,7 @@ namespace PRIRETIA.Tests
             Assert.Equal("Eröffnung", balances.Columns["Startwert"].HeaderText);
 
             Ui.Click(Ui.Get<Button>(client, "button4"));
-            Assert.Equal(Span(2025), span.Text);
+            Assert.Equal(Ui.FiscalYear(2025), span.Text);
             Assert.Equal(new[] { "Mieteinnahmen", "Instandhaltung" }, Ui.Column(balances, "Bezeichnung"));
             Assert.Equal(new[] { "700,00", "-1.250,50" }, Ui.Column(balances, "Saldo"));
 
@@ -169,7 +164,7 @@ namespace PRIRETIA.Tests
             Assert.Equal(new[] { "2.350,00", "-3.590,50", "-300,00" }, Ui.Column(balances, "Saldo"));
 
             Ui.Click(Ui.Get<Button>(objekt, "button4"));
-            Assert.Equal(Span(2025), Ui.Get<TextBox>(objekt, "tbTimeSpanOBJ").Text);
+            Assert.Equal(Ui.FiscalYear(2025), Ui.Get<TextBox>(objekt, "tbTimeSpanOBJ").Text);
             Assert.Equal(new[] { "620,00", "-1.250,50" }, Ui.Column(balances, "Saldo"));
             Ui.Click(Ui.Get<Button>(objekt, "button3"));
 

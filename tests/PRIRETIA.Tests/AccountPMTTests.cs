@@ -38,11 +38,6 @@ namespace PRIRETIA.Tests
             return Ui.Get<RadGridView>(contract, name);
         }
 
-        private static string Span(int year)
-        {
-            return new DateTime(year, 1, 1).ToShortDateString() + " - " + new DateTime(year, 12, 31).ToShortDateString();
-        }
-
         private void Click(string control)
         {
             Ui.Click(Ui.Get<Control>(contract, control));
@@ -93,16 +88,16 @@ namespace PRIRETIA.Tests
             Click("label2");
             RadGridView bookings = Grid("rgvBuhaWHGKTN");
             Assert.Equal(new[] { "Wohnungskonto" }, Ui.Tabs(contract));
-            Assert.Equal(Span(2026), Ui.Get<TextBox>(contract, "tbTimeSpanWHG").Text);
+            Assert.Equal(Ui.FiscalYear(2026), Ui.Get<TextBox>(contract, "tbTimeSpanWHG").Text);
             Assert.Equal(new[] { "Hausgeld Januar;Anna Berger", "Gebühr Rücklastschrift;Anna Berger" }, Ui.Column(bookings, "Buchungstext"));
             Assert.Equal(new[] { "320,00", "" }, Ui.Column(bookings, "Haben"));
             Assert.Equal(new[] { "", "25,00" }, Ui.Column(bookings, "Soll"));
 
             Click("button1");
-            Assert.Equal(Span(2025), Ui.Get<TextBox>(contract, "tbTimeSpanWHG").Text);
+            Assert.Equal(Ui.FiscalYear(2025), Ui.Get<TextBox>(contract, "tbTimeSpanWHG").Text);
             Assert.Equal(new[] { "Hausgeld Januar 2025;Anna Berger" }, Ui.Column(bookings, "Buchungstext"));
             Click("button2");
-            Assert.Equal(Span(2026), Ui.Get<TextBox>(contract, "tbTimeSpanWHG").Text);
+            Assert.Equal(Ui.FiscalYear(2026), Ui.Get<TextBox>(contract, "tbTimeSpanWHG").Text);
             Assert.Equal(2, bookings.Rows.Count);
         }
 
@@ -115,10 +110,10 @@ namespace PRIRETIA.Tests
             Assert.Equal(new[] { "Hausgeld", "Instandhaltung", "Verwaltervergütung" }, Ui.Column(balances, "Bezeichnung"));
             Assert.Equal(new[] { "895,00", "-980,00", "-1.200,00" }, Ui.Column(balances, "Saldo"));
             Click("button4");
-            Assert.Equal(Span(2025), Ui.Get<TextBox>(contract, "tbTimeSpanOBJ").Text);
+            Assert.Equal(Ui.FiscalYear(2025), Ui.Get<TextBox>(contract, "tbTimeSpanOBJ").Text);
             Assert.Equal(new[] { "310,00", "-980,00" }, Ui.Column(balances, "Saldo"));
             Click("button3");
-            Assert.Equal(Span(2026), Ui.Get<TextBox>(contract, "tbTimeSpanOBJ").Text);
+            Assert.Equal(Ui.FiscalYear(2026), Ui.Get<TextBox>(contract, "tbTimeSpanOBJ").Text);
 
             Ui.SelectRow(balances, 2);
             Ui.SelectTab(contract, "tabBuhaList");

@@ -19,6 +19,12 @@ namespace PRIRETIA.Tests
 
         public static readonly string ServerRoot = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Demo");
 
+        /// <summary>The span a calendar fiscal year shows in "Zeitraum".</summary>
+        public static string FiscalYear(int year)
+        {
+            return new DateTime(year, 1, 1).ToShortDateString() + " - " + new DateTime(year, 12, 31).ToShortDateString();
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, Members).GetValue(owner);
