@@ -45,14 +45,20 @@ namespace OnlineServer
             }
         }
 
-        private XElement Data(string DBName)
+        /// <summary>The data file of a database; an unknown name is a fault.</summary>
+        private string DataFile(string DBName)
         {
             string file = Path.Combine(dataFolder, DBName + ".xml");
             if (!File.Exists(file))
             {
                 throw new FaultException("Unknown database " + DBName);
             }
-            return XElement.Load(file);
+            return file;
+        }
+
+        private XElement Data(string DBName)
+        {
+            return XElement.Load(DataFile(DBName));
         }
 
         private static int Int(XElement e, string name)
@@ -305,7 +311,7 @@ namespace OnlineServer
 
         public string GetRootFolder(string DBName)
         {
-            Data(DBName);
+            DataFile(DBName);
             return Path.Combine(dataFolder, DBName) + Path.DirectorySeparatorChar;
         }
 
