@@ -658,6 +658,9 @@ namespace PRIRETIA
             // The form is shown first, because the selection handler forwards the object only
             // while FOBJForm is visible.
             this.FOBJForm.Show();
+            // Shown again after the user closed it, Mono leaves it behind this window; Activate
+            // and BringToFront do not raise it.
+            this.SendToBack();
             this.rgvObjekte_SelectionChanged(null, EventArgs.Empty);
         }
 

@@ -65,7 +65,7 @@ namespace PRIRETIA.Tests
             Ui.SelectRow(objects, 1);
             Assert.Equal("3 - Garagenhof Gartenweg", objekt.Text);
 
-            // Closed by the user, it opens again.
+            // Closed by the user, it opens again, in front of the client window.
             objekt.Close();
             Assert.False(objekt.Visible);
             Ui.SelectRow(objects, 0);
@@ -73,6 +73,7 @@ namespace PRIRETIA.Tests
             Assert.Same(objekt, OpenObject(0));
             Assert.True(objekt.Visible);
             Assert.Equal("2 - Wohnhaus Bahnhofstraße", objekt.Text);
+            Assert.True(Ui.ShownAbove(objekt, client));
         }
 
         [Fact]

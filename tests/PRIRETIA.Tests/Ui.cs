@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -23,6 +24,52 @@ namespace PRIRETIA.Tests
         public static string FiscalYear(int year)
         {
             return new DateTime(year, 1, 1).ToShortDateString() + " - " + new DateTime(year, 12, 31).ToShortDateString();
+        }
+
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        [DllImport("libX11")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        [DllImport("libX11")]
+        private static extern int XFree(IntPtr data);
+
+        /// <summary>
+        /// Whether the X server shows the first MDI child above the second. Mono's own z-order of the
+        /// controls can differ from what the screen shows, so this asks the X server. A form's
+        /// handle is its client window, inside the frame that Mono stacks under the MdiClient.
+        /// </summary>
+        public static bool ShownAbove(Form upper, Form lower)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            try
+            {
+                Func<IntPtr, IntPtr[]> children = window =>
+                {
+                    IntPtr root, parent, list;
+                    int count;
+                    XQueryTree(display, window, out root, out parent, out list, out count);
+                    IntPtr[] result = new IntPtr[count];
+                    if (count > 0)
+                    {
+                        Marshal.Copy(list, result, 0, count);
+                        XFree(list);
+                    }
+                    return result;
+                };
+                // Children come bottom first.
+                IntPtr[] stack = children(upper.Parent.Handle);
+                Func<Form, int> level = form => Array.FindIndex(stack, frame => frame == form.Handle || children(frame).Contains(form.Handle));
+                return level(upper) > level(lower);
+            }
+            finally
+            {
+                XCloseDisplay(display);
+            }
         }
 
         public static T Get<T>(object owner, string field)
