@@ -38,6 +38,21 @@ namespace PRIRETIA.Tests
         [DllImport("libX11")]
         private static extern int XFree(IntPtr data);
 
+        /// <summary>The children of an X window, bottom first, and its parent.</summary>
+        private static IntPtr[] XTree(IntPtr display, IntPtr window, out IntPtr parent)
+        {
+            IntPtr root, list;
+            int count;
+            XQueryTree(display, window, out root, out parent, out list, out count);
+            IntPtr[] children = new IntPtr[count];
+            if (count > 0)
+            {
+                Marshal.Copy(list, children, 0, count);
+                XFree(list);
+            }
+            return children;
+        }
+
         /// <summary>
         /// Whether the X server shows the first MDI child above the second. Mono's own z-order of the
         /// controls can differ from what the screen shows, so this asks the X server. A form's
@@ -48,23 +63,11 @@ namespace PRIRETIA.Tests
             IntPtr display = XOpenDisplay(IntPtr.Zero);
             try
             {
-                Func<IntPtr, IntPtr[]> children = window =>
-                {
-                    IntPtr root, parent, list;
-                    int count;
-                    XQueryTree(display, window, out root, out parent, out list, out count);
-                    IntPtr[] result = new IntPtr[count];
-                    if (count > 0)
-                    {
-                        Marshal.Copy(list, result, 0, count);
-                        XFree(list);
-                    }
-                    return result;
-                };
-                // Children come bottom first.
-                IntPtr[] stack = children(upper.Parent.Handle);
-                Func<Form, int> level = form => Array.FindIndex(stack, frame => frame == form.Handle || children(frame).Contains(form.Handle));
-                return level(upper) > level(lower);
+                IntPtr mdiParent, upperFrame, lowerFrame;
+                IntPtr[] stack = XTree(display, upper.Parent.Handle, out mdiParent);
+                XTree(display, upper.Handle, out upperFrame);
+                XTree(display, lower.Handle, out lowerFrame);
+                return Array.IndexOf(stack, upperFrame) > Array.IndexOf(stack, lowerFrame);
             }
             finally
             {
