@@ -448,7 +448,7 @@ namespace PRIRETIA
                     {
                         if ((flag == 3))
                         {
-                            int allWidth = this.rgvBuchungen.Width;
+                            int allWidth = this.rgvBuhaDetails.Width;
                             int Datum = Convert.ToInt16((Math.Truncate((allWidth * 0.2))) - 1);
                             int Text = Convert.ToInt16((Math.Truncate((allWidth * 0.4))) - 1);
                             int Soll = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
@@ -559,7 +559,7 @@ namespace PRIRETIA
                 // currently selected in the balances grid, so a row must be selected there.
                 if (this.tabControl1.SelectedTab == this.tabBuchungen)
                 {
-                    if (!(this.rgvCLISalden.DataSource == null))
+                    if (!(this.rgvCLISalden.DataSource == null) && this.rgvCLISalden.SelectedRows.Count > 0)
                     {
                         int Konto = (this.rgvCLISalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto;
                         this.BuchungenKTO = this.curClient.BuchungsListCLI(curCLI.CLI_ID, Konto, StartWJahr, StartWJahr.AddYears(1).AddDays(-1), Constants.DBName());
@@ -574,7 +574,7 @@ namespace PRIRETIA
                 }
                 else if (this.tabControl1.SelectedTab == this.tabBuhaDetails)
                 {
-                    if (!(this.rgvBuchungen.DataSource == null))
+                    if (!(this.rgvBuchungen.DataSource == null) && this.rgvBuchungen.SelectedRows.Count > 0)
                     {
                         // The details come from the booking selected on the Buchungen tab, so that
                         // tab must have been filled and a row selected.
@@ -593,6 +593,11 @@ namespace PRIRETIA
 
         private void rgvBuchungen_SelectionChanged(object sender, EventArgs e)
         {
+            if (this.rgvBuchungen.SelectedRows.Count == 0)
+            {
+                this.btnBelegBuchung.Enabled = false;
+                return;
+            }
             string bel = (this.rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).Beleg;
 
             // The receipt button is enabled only when Beleg is exactly "Ja".
@@ -601,6 +606,11 @@ namespace PRIRETIA
 
         private void rgvBuhaDetails_SelectionChanged(object sender, EventArgs e)
         {
+            if (this.rgvBuhaDetails.SelectedRows.Count == 0)
+            {
+                this.btnBelegDetails.Enabled = false;
+                return;
+            }
             string bel = (this.rgvBuhaDetails.SelectedRows[0].DataBoundItem as Buha).Beleg;
 
             this.btnBelegDetails.Enabled = bel == "Ja";
@@ -639,8 +649,12 @@ namespace PRIRETIA
         {
             Cursor.Current = Cursors.WaitCursor;
             // Stepping moves the start by one whole year and reloads only the balances. Bookings
-            // follow the new year the next time their tab is entered.
-            this.StartWJahr = this.StartWJahr.AddYears(-1);
+            // follow the new year the next time their tab is entered. Without a fiscal year from the
+            // server the start is DateTime.MinValue, which has no year before it.
+            if (this.StartWJahr.Year > 1)
+            {
+                this.StartWJahr = this.StartWJahr.AddYears(-1);
+            }
             this.SetTimeSpan(0);
             Cursor.Current = Cursors.Default;
         }
@@ -655,6 +669,11 @@ namespace PRIRETIA
 
         private void button1_Click(object sender, EventArgs e)
         {
+            // With no object selected there is nothing to open.
+            if (this.rgvObjekte.SelectedRows.Count == 0)
+            {
+                return;
+            }
             // The form is shown first, because the selection handler forwards the object only
             // while FOBJForm is visible.
             this.FOBJForm.Show();
@@ -666,6 +685,10 @@ namespace PRIRETIA
 
         private void rgvObjekte_SelectionChanged(object sender, EventArgs e)
         {
+            if (this.rgvObjekte.SelectedRows.Count == 0)
+            {
+                return;
+            }
             int ID = (this.rgvObjekte.SelectedRows[0].DataBoundItem as Objekt).ID;
             string Name = (this.rgvObjekte.SelectedRows[0].DataBoundItem as Objekt).Name;
             if (FOBJForm.Visible)

@@ -120,6 +120,51 @@ namespace PRIRETIA.Tests
         }
 
         [Fact]
+        public void PagesAfterABookingOrYearWithoutRowsStayEmpty()
+        {
+            Ui.Click(Ui.Get<Label>(client, "label2"));
+            RadGridView bookings = Grid(client, "rgvBuchungen");
+            // The first booking of Mieteinnahmen has no detail lines.
+            Ui.SelectTab(client, "tabBuchungen");
+            Ui.SelectTab(client, "tabBuhaDetails");
+            Assert.Equal(0, Grid(client, "rgvBuhaDetails").Rows.Count);
+            Assert.False(Ui.Get<Button>(client, "btnBelegDetails").Enabled);
+
+            // 2027 has balances but no bookings.
+            Ui.SelectTab(client, "tabSalden");
+            Ui.Click(Ui.Get<Button>(client, "button3"));
+            Ui.SelectTab(client, "tabBuchungen");
+            Assert.Equal(0, bookings.Rows.Count);
+            Assert.False(Ui.Get<Button>(client, "btnBelegBuchung").Enabled);
+            Ui.SelectTab(client, "tabBuhaDetails");
+
+            // 2024 has no balances.
+            Ui.SelectTab(client, "tabSalden");
+            for (int i = 0; i < 3; i++)
+            {
+                Ui.Click(Ui.Get<Button>(client, "button4"));
+            }
+            Assert.Equal(0, Grid(client, "rgvCLISalden").Rows.Count);
+            Ui.SelectTab(client, "tabBuchungen");
+            Assert.Equal(0, bookings.Rows.Count);
+        }
+
+        [Fact]
+        public void AClientWithoutObjectsHasNoneToOpen()
+        {
+            using (Form1 other = Ui.LogIn("clara", "geheim3"))
+            {
+                AccountCLI clients = Ui.Get<AccountCLI>(other, "CLIForm");
+                Ui.Choose(other, "cbAccount", "200 - WEG Lindenstraße 5");
+                Assert.Equal(new[] { "1", "4" }, Ui.Column(Grid(clients, "rgvObjekte"), "ID"));
+                Ui.Choose(other, "cbAccount", "300 - Hoffmann Verwaltung");
+                Assert.Equal(0, Grid(clients, "rgvObjekte").Rows.Count);
+                Ui.Click(Ui.Get<Button>(clients, "button1"));
+                Assert.False(Ui.Get<frmObjekt>(other, "OBJForm").Visible);
+            }
+        }
+
+        [Fact]
         public void ChoosingAViewLeavesOnlyItsPages()
         {
             Assert.Equal(new[] { "Objekte" }, Ui.Tabs(client));
