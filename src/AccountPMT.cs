@@ -20,6 +20,7 @@ namespace PRIRETIA
         private PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] BuchungenPMT;
         private PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] BuchungenKTO;
         private PRIRETIA.OBBEMEX_ONLINE_SERVER.BBuch[] Beschlussbuch;
+        private Thread T_GetBBuch;
         private PRIRETIA.OBBEMEX_ONLINE_SERVER.KTOSaldo[] CLISalden;
 
         //Wirtschaftsjahre
@@ -181,7 +182,7 @@ namespace PRIRETIA
                     break;
                 
                 case 4: //Detailierte Buchungseingänge (PMT)
-                    w = rgvBuchungen.Width;
+                    w = rgvBuhaDetails.Width;
 
                     wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
                     wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
@@ -334,9 +335,9 @@ namespace PRIRETIA
             GetEinzelbuchungenPMT();
             lbSaldo.Text = Tools.Format(FSaldo);
 
-            // Beschlussbuch is filled only when this thread finishes. label7_Click reads it on the
-            // UI thread without waiting for the thread.
-            Thread T_GetBBuch = new Thread(new ThreadStart(GetBBuch));
+            // Beschlussbuch is filled only when this thread finishes. label7_Click waits for it
+            // before reading it on the UI thread.
+            T_GetBBuch = new Thread(new ThreadStart(GetBBuch));
             T_GetBBuch.Start();
 
             //Überschrift setzen
@@ -439,7 +440,8 @@ namespace PRIRETIA
 
 
             BBuch[] ListBeschluesse;
-            // The grid shows whatever the background load has put into Beschlussbuch so far.
+            // The grid shows Beschlussbuch once the background load has finished.
+            T_GetBBuch.Join();
             ListBeschluesse = BBuchList.BeschlussbuchData(Beschlussbuch);            
             rgvBBuch.DataSource = ListBeschluesse;
 
@@ -468,8 +470,12 @@ namespace PRIRETIA
         private void button1_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            // Moves the apartment-account period back one year and reloads bookings and grid.
-            StartWJahrWHGKTO = StartWJahrWHGKTO.AddYears(-1);
+            // Moves the apartment-account period back one year and reloads bookings and grid. The
+            // default start, left when the server has no fiscal year, has no year before it.
+            if (StartWJahrWHGKTO.Year > 1)
+            {
+                StartWJahrWHGKTO = StartWJahrWHGKTO.AddYears(-1);
+            }
             SetTimeSpan(0);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
@@ -623,7 +629,7 @@ namespace PRIRETIA
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-                if (tabControl1.SelectedTab == tabBuhaList)
+                if (tabControl1.SelectedTab == tabBuhaList && rgvCLISalden.SelectedRows.Count > 0)
                 {
                     //Zeige Mietkonto
                     int konto = Convert.ToInt32((rgvCLISalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto);
@@ -642,7 +648,7 @@ namespace PRIRETIA
                     // Called directly so the receipt button matches the newly bound rows.
                     rgvBuchungen_SelectionChanged(null, EventArgs.Empty);
                 }
-                else if (tabControl1.SelectedTab == tabBuhaDetails)
+                else if (tabControl1.SelectedTab == tabBuhaDetails && rgvBuchungen.SelectedRows.Count > 0)
                 {
                     //Buha ID auslesen
                     int ID = Convert.ToInt32((rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).ID);
@@ -659,7 +665,7 @@ namespace PRIRETIA
 
                     rgvBuhaDetails_SelectionChanged(null, EventArgs.Empty);
                 }
-                else if (tabControl1.SelectedTab == tabBeschluss)
+                else if (tabControl1.SelectedTab == tabBeschluss && rgvBBuch.SelectedRows.Count > 0)
                 {
                     //Beschluss anzeigen
                     int indexBBuch = rgvBBuch.SelectedRows[0].Index;
@@ -777,6 +783,12 @@ namespace PRIRETIA
 
         private void rgvBuhaDetails_SelectionChanged(object sender, EventArgs e)
         {
+            if (rgvBuhaDetails.SelectedRows.Count == 0)
+            {
+                btnBelegDetails.Enabled = false;
+                return;
+            }
+
             //Check Beleg vorhanden
             string cur_BelegInd = (rgvBuhaDetails.SelectedRows[0].DataBoundItem as Buha).Beleg;
 
@@ -832,8 +844,12 @@ namespace PRIRETIA
         private void button4_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            // Moves the object-balance period back one year and reloads the balances.
-            StartWJahrOBJSalden = StartWJahrOBJSalden.AddYears(-1);
+            // Moves the object-balance period back one year and reloads the balances. The default
+            // start, left when the server has no fiscal year, has no year before it.
+            if (StartWJahrOBJSalden.Year > 1)
+            {
+                StartWJahrOBJSalden = StartWJahrOBJSalden.AddYears(-1);
+            }
             SetTimeSpan(1);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
@@ -846,6 +862,11 @@ namespace PRIRETIA
 
         private void rgvADRFiles_DoubleClick(object sender, EventArgs e)
         {
+            if (rgvADRFiles.SelectedRows.Count == 0)
+            {
+                return;
+            }
+
             ADRFiles curFile = ((rgvADRFiles.SelectedRows[0].DataBoundItem as ADRFiles));
 
             // Correspondence is opened from the local cache as <ADRID>\<ID>.pdf. Nothing is

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -139,10 +138,7 @@ namespace PRIRETIA.Tests
         [Fact]
         public void ResolutionBookAndTheDetailsOfTheSelectedResolution()
         {
-            for (int i = 0; i < 100 && Ui.Get<object>(contract, "Beschlussbuch") == null; i++)
-            {
-                Thread.Sleep(100);
-            }
+            // Opened at once, the book waits for its background load.
             Click("lbBBuch");
             RadGridView book = Grid("rgvBBuch");
             Assert.Equal(new[] { "Beschlussbuch", "Beschluss-Details" }, Ui.Tabs(contract));
@@ -155,6 +151,49 @@ namespace PRIRETIA.Tests
             Ui.SelectTab(contract, "tabBeschluss");
             Assert.Equal("Für die Sanierung des Daches wird eine Sonderumlage von 40.000,00 € erhoben.", Ui.Get<RichTextBox>(contract, "rtbBeschluss").Text);
             Assert.Equal("15.04.2026 gefasst\n12.05.2026 angefochten", Ui.Get<RichTextBox>(contract, "rtbHistory").Text);
+        }
+
+        [Fact]
+        public void PagesAfterABookingOrYearWithoutRowsStayEmpty()
+        {
+            Click("lbOBJSalden");
+            RadGridView bookings = Grid("rgvBuchungen");
+            // The first Hausgeld booking has no detail lines.
+            Ui.SelectTab(contract, "tabBuhaList");
+            Ui.SelectTab(contract, "tabBuhaDetails");
+            Assert.Equal(0, Grid("rgvBuhaDetails").Rows.Count);
+            Assert.False(Ui.Get<Button>(contract, "btnBelegDetails").Enabled);
+
+            // 2027 has balances but no bookings.
+            Ui.SelectTab(contract, "tabOBJSalden");
+            Click("button3");
+            Ui.SelectTab(contract, "tabBuhaList");
+            Assert.Equal(0, bookings.Rows.Count);
+            Ui.SelectTab(contract, "tabBuhaDetails");
+
+            // 2024 has no balances.
+            Ui.SelectTab(contract, "tabOBJSalden");
+            for (int i = 0; i < 3; i++)
+            {
+                Click("button4");
+            }
+            Assert.Equal(0, Grid("rgvCLISalden").Rows.Count);
+            Ui.SelectTab(contract, "tabBuhaList");
+            Assert.Equal(0, bookings.Rows.Count);
+        }
+
+        [Fact]
+        public void AnEmptyResolutionBookLeavesTheDetailsEmpty()
+        {
+            using (Form1 other = Ui.LogIn("clara", "geheim3"))
+            {
+                Ui.Choose(other, "cbWhat", "Vertrag");
+                AccountPMT empty = Ui.Get<AccountPMT>(other, "PMTForm");
+                Ui.Click(Ui.Get<Label>(empty, "lbBBuch"));
+                Assert.Equal(0, Ui.Get<RadGridView>(empty, "rgvBBuch").Rows.Count);
+                Ui.SelectTab(empty, "tabBeschluss");
+                Assert.Equal("", Ui.Get<RichTextBox>(empty, "rtbBeschluss").Text);
+            }
         }
 
         [Fact]
