@@ -11,11 +11,12 @@ namespace PRIRETIA
             BBuch[] _Ret = new BBuch[BBuchData.Length];
             foreach (PRIRETIA.OBBEMEX_ONLINE_SERVER.BBuch atop in BBuchData)
             {
-                if (!atop.Title.StartsWith("TOP")){
+                if (!Tools.Decrypt(atop.Title).StartsWith("TOP")){
                     _Ret[i] = new BBuch(atop.LFD, atop.DateOfB, atop.Title,atop.Status);
                     i++;
                 }
             }
+            Array.Resize(ref _Ret, i);
             return _Ret;
         }
     }

@@ -138,7 +138,7 @@ namespace PRIRETIA.Tests
         [Fact]
         public void ResolutionBookAndTheDetailsOfTheSelectedResolution()
         {
-            // Opened at once, the book waits for its background load.
+            // Opened at once, the book waits for its background load; "TOP" entries are left out.
             Click("lbBBuch");
             RadGridView book = Grid("rgvBBuch");
             Assert.Equal(new[] { "Beschlussbuch", "Beschluss-Details" }, Ui.Tabs(contract));
