@@ -43,9 +43,10 @@ namespace PRIRETIA
         /// <param name="content">Datei als Memory-Stream</param>
         public static void SaveFileStream(string filePath, Stream content)
         {
-            var fileStream = new FileStream(filePath, FileMode.Create, FileAccess.Write);
-            content.CopyTo(fileStream);
-            fileStream.Dispose();
+            using (var fileStream = new FileStream(filePath, FileMode.Create, FileAccess.Write))
+            {
+                content.CopyTo(fileStream);
+            }
         }
 
         /// <summary>
@@ -106,7 +107,7 @@ namespace PRIRETIA
             string v2;
             string v3;
 
-            ve = Convert.ToDouble(Value);
+            ve = Math.Round(Convert.ToDouble(Value), 2);
             v = Math.Truncate(ve);
             r = Math.Round(ve - v, 2);
             s = r.ToString().Replace(".",",");

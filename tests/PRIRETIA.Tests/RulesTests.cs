@@ -13,6 +13,7 @@ namespace PRIRETIA.Tests
         {
             Assert.Equal("1.234.567,89", Tools.Format(1234567.891));
             Assert.Equal("0,50", Tools.Format(0.5));
+            Assert.Equal("3,00", Tools.Format(2.999));
             Assert.Equal("-1.250,50", Tools.Format(-1250.5));
             Assert.Equal("-300,00", Tools.Format(-300.0));
             Assert.Equal("-0,25", Tools.Format(-0.25));
