@@ -71,7 +71,7 @@ namespace PRIRETIA
         /// Runs on a background thread. It creates the local per-user folder tree and copies down
         /// every listed document not already present locally.
         /// </summary>
-        private void GetADRDocs()
+        private void GetADRDocs(int ADRID, string[] FADRDocs)
         {
             string CurrentUserPath = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string LocPath = CurrentUserPath + @"\OBBEMEX\Online\";
@@ -198,9 +198,11 @@ namespace PRIRETIA
                 // Get Files in User Folder
 
                 FADRDocs = aClient.GetFiles(ADRID.ToString(), true, Constants.DBName());
-                // The download thread reads ADRID and FADRDocs, which a second connect overwrites
-                // on the UI thread while the thread may still be running.
-                Thread FileGetter = new Thread(GetADRDocs);
+                // The download thread gets its own copies of ADRID and FADRDocs, which a second
+                // connect overwrites on the UI thread while the thread may still be running.
+                int DocsADRID = ADRID;
+                string[] ADRDocs = FADRDocs;
+                Thread FileGetter = new Thread(() => GetADRDocs(DocsADRID, ADRDocs));
                 FileGetter.Start();
 
                 FillBoxes();
