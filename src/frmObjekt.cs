@@ -456,12 +456,16 @@ namespace PRIRETIA
         }
 
         /// <summary>
-        /// Steps the balance period back one year. StartWJahrWHGKTO is left unchanged.
+        /// Steps the balance period back one year. StartWJahrWHGKTO is left unchanged. A start of
+        /// DateTime.MinValue, left when the server has no fiscal year, has no year before it.
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            StartWJahrOBJSalden = StartWJahrOBJSalden.AddYears(-1);
+            if (StartWJahrOBJSalden.Year > 1)
+            {
+                StartWJahrOBJSalden = StartWJahrOBJSalden.AddYears(-1);
+            }
             SetTimeSpan(0);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
