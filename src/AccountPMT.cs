@@ -91,23 +91,21 @@ namespace PRIRETIA
         private void SetColumnWidth(Int32 flag)
         {
             int w;
-            int wz;
-            int wa;
-            int wb;
-            int wc;
-            int wd;
-            int we;
-            int wf;
-            int wg;
-            int wh;
-            int wi;
-            int wj;
-            int wk;
-            int wl;
-            int wm;
-            int wn;
-            int wo;
-            int wp;
+            int datumWidth;
+            int textWidth;
+            int sollWidth;
+            int habenWidth;
+            int startwertWidth;
+            int bewegungWidth;
+            int saldoWidth;
+            int lfdWidth;
+            int statusWidth;
+            int gewerkWidth;
+            int nameWidth;
+            int phoneWidth;
+            int mobileWidth;
+            int commentWidth;
+            int mailWidth;
 
             switch (flag)
             {
@@ -118,15 +116,15 @@ namespace PRIRETIA
                     // example, with w = 538, 0.2 gives 107.6, which becomes 107 and then 106. The
                     // fractions in this case add up to 0.9, so the four columns never fill the
                     // whole grid.
-                    wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
-                    wa = Convert.ToInt16(Math.Truncate((w * 0.5))) - 1;
-                    wb = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
-                    wc = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    datumWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    textWidth = Convert.ToInt16(Math.Truncate((w * 0.5))) - 1;
+                    sollWidth = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    habenWidth = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
 
-                    rgvBuhaWHGKTN.Columns["Buchungsdatum"].Width = wz;
-                    rgvBuhaWHGKTN.Columns["Soll"].Width = wb;
-                    rgvBuhaWHGKTN.Columns["Haben"].Width = wc;
-                    rgvBuhaWHGKTN.Columns["Buchungstext"].Width = wa;
+                    rgvBuhaWHGKTN.Columns["Buchungsdatum"].Width = datumWidth;
+                    rgvBuhaWHGKTN.Columns["Soll"].Width = sollWidth;
+                    rgvBuhaWHGKTN.Columns["Haben"].Width = habenWidth;
+                    rgvBuhaWHGKTN.Columns["Buchungstext"].Width = textWidth;
                     rgvBuhaWHGKTN.Columns["ID"].IsVisible = false;
                     rgvBuhaWHGKTN.Columns["Beleg"].IsVisible = false;
                     rgvBuhaWHGKTN.Columns["PathOfDoc"].IsVisible = false;
@@ -135,46 +133,45 @@ namespace PRIRETIA
                 case 1: //Objektsalden
                     w = rgvCLISalden.Width;
 
-                    wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
-                    we = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
-                    wf = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
-                    wg = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    textWidth = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    startwertWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    bewegungWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    saldoWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
 
-                    rgvCLISalden.Columns["Bezeichnung"].Width = wa;
-                    rgvCLISalden.Columns["Startwert"].Width = we;
-                    rgvCLISalden.Columns["Bewegung"].Width = wf;
-                    rgvCLISalden.Columns["Saldo"].Width = wg;
+                    rgvCLISalden.Columns["Bezeichnung"].Width = textWidth;
+                    rgvCLISalden.Columns["Startwert"].Width = startwertWidth;
+                    rgvCLISalden.Columns["Bewegung"].Width = bewegungWidth;
+                    rgvCLISalden.Columns["Saldo"].Width = saldoWidth;
                     break;
 
                 case 2: //Beschlussbuch
                     w = rgvBBuch.Width;
 
-                    wa = Convert.ToInt16(Math.Truncate((w * 0.55))) - 1;
-                    wh = Convert.ToInt16(Math.Truncate((w * 0.05))) - 1;
-                    wz = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
-                    wi = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    textWidth = Convert.ToInt16(Math.Truncate((w * 0.55))) - 1;
+                    lfdWidth = Convert.ToInt16(Math.Truncate((w * 0.05))) - 1;
+                    datumWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    statusWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
 
                     rgvBBuch.Columns["Next"].IsVisible = false;
-                    rgvBBuch.Columns["LFD"].Width = wh;
-                    rgvBBuch.Columns["Datum"].Width = wz;
-                    rgvBBuch.Columns["Titel"].Width = wa;
-                    rgvBBuch.Columns["Status"].Width = wi;
+                    rgvBBuch.Columns["LFD"].Width = lfdWidth;
+                    rgvBBuch.Columns["Datum"].Width = datumWidth;
+                    rgvBBuch.Columns["Titel"].Width = textWidth;
+                    rgvBBuch.Columns["Status"].Width = statusWidth;
                     break;
 
                 case 3: //Buchungseingänge (PMT)
                     w = rgvBuchungen.Width;
 
-                    wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
-                    wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
-                    wb = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
-                    wc = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
-                    wj = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    datumWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    textWidth = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    sollWidth = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    habenWidth = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
 
 
-                    rgvBuchungen.Columns["Buchungsdatum"].Width = wz;
-                    rgvBuchungen.Columns["Soll"].Width = wb;
-                    rgvBuchungen.Columns["Haben"].Width = wc;
-                    rgvBuchungen.Columns["Buchungstext"].Width = wa;
+                    rgvBuchungen.Columns["Buchungsdatum"].Width = datumWidth;
+                    rgvBuchungen.Columns["Soll"].Width = sollWidth;
+                    rgvBuchungen.Columns["Haben"].Width = habenWidth;
+                    rgvBuchungen.Columns["Buchungstext"].Width = textWidth;
                     rgvBuchungen.Columns["ID"].IsVisible = false;
                     rgvBuchungen.Columns["PathOfDoc"].IsVisible = false; 
                     rgvBuchungen.Columns["Next"].IsVisible = false;
@@ -184,16 +181,15 @@ namespace PRIRETIA
                 case 4: //Detailierte Buchungseingänge (PMT)
                     w = rgvBuhaDetails.Width;
 
-                    wz = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
-                    wa = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
-                    wb = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
-                    wc = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
-                    wj = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    datumWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    textWidth = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    sollWidth = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
+                    habenWidth = Convert.ToInt16(Math.Truncate((w * 0.1))) - 1;
 
-                    rgvBuhaDetails.Columns["Buchungsdatum"].Width = wz;
-                    rgvBuhaDetails.Columns["Soll"].Width = wb;
-                    rgvBuhaDetails.Columns["Haben"].Width = wc;
-                    rgvBuhaDetails.Columns["Buchungstext"].Width = wa;
+                    rgvBuhaDetails.Columns["Buchungsdatum"].Width = datumWidth;
+                    rgvBuhaDetails.Columns["Soll"].Width = sollWidth;
+                    rgvBuhaDetails.Columns["Haben"].Width = habenWidth;
+                    rgvBuhaDetails.Columns["Buchungstext"].Width = textWidth;
                     rgvBuhaDetails.Columns["ID"].IsVisible = false;
                     rgvBuhaDetails.Columns["PathOfDoc"].IsVisible = false;
                     rgvBuhaDetails.Columns["Next"].IsVisible = false;
@@ -210,13 +206,13 @@ namespace PRIRETIA
                 case 6: //Schriftverkehr
                     w = rgvADRFiles.Width;
 
-                    wl = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
-                    wo = Convert.ToInt16(Math.Truncate((w * 0.35))) - 1;
-                    wz = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    nameWidth = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
+                    commentWidth = Convert.ToInt16(Math.Truncate((w * 0.35))) - 1;
+                    datumWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
 
-                    rgvADRFiles.Columns["Name"].Width = wl;
-                    rgvADRFiles.Columns["Comment"].Width = wo;
-                    rgvADRFiles.Columns["Date"].Width = wz;
+                    rgvADRFiles.Columns["Name"].Width = nameWidth;
+                    rgvADRFiles.Columns["Comment"].Width = commentWidth;
+                    rgvADRFiles.Columns["Date"].Width = datumWidth;
                     rgvADRFiles.Columns["Date"].HeaderText = "Änderungsdatum";
                     rgvADRFiles.Columns["Date"].FormatString = "{0:dd.MM.yyyy}";
                     rgvADRFiles.Columns["ID"].IsVisible = false;
@@ -226,17 +222,17 @@ namespace PRIRETIA
                 case 7: //Handwerker
                     w = rgvCompanies.Width;
 
-                    wl = Convert.ToInt16(Math.Truncate((w * 0.25))) - 1;
-                    wm = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
-                    wn = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
-                    wp = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
-                    wk = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
+                    nameWidth = Convert.ToInt16(Math.Truncate((w * 0.25))) - 1;
+                    phoneWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    mobileWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    mailWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
+                    gewerkWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
 
-                    rgvCompanies.Columns["Name"].Width = wl;
-                    rgvCompanies.Columns["Phone"].Width = wm;
-                    rgvCompanies.Columns["Mobile"].Width = wn;
-                    rgvCompanies.Columns["Mail"].Width = wp;
-                    rgvCompanies.Columns["Gewerk"].Width = wk;
+                    rgvCompanies.Columns["Name"].Width = nameWidth;
+                    rgvCompanies.Columns["Phone"].Width = phoneWidth;
+                    rgvCompanies.Columns["Mobile"].Width = mobileWidth;
+                    rgvCompanies.Columns["Mail"].Width = mailWidth;
+                    rgvCompanies.Columns["Gewerk"].Width = gewerkWidth;
                     rgvCompanies.Columns["Phone"].HeaderText = "Telefon";
                     rgvCompanies.Columns["Mobile"].HeaderText = "Mobil";
                     break;
