@@ -40,7 +40,6 @@ namespace PRIRETIA
         private Telerik.WinControls.UI.RadGridView rgvBuhaDetails;
         private Button btnBelegDetails;
         private DateTime StartWJahr;
-        private double FSaldo;
         private string FRootFolderServer;
         private string[] FADRFiles;
         private bool FRemoving;
@@ -365,7 +364,7 @@ namespace PRIRETIA
 
         private void GetKonten()
         {
-            int KTR_ID = this.curClient.GetKTRID(Convert.ToInt32(this.curCLI.CLI_ID), 0, Constants.DBName());
+            int KTR_ID = this.curClient.GetKTRID(this.curCLI.CLI_ID, 0, Constants.DBName());
             this.curKonten = this.curClient.GetKTOList(KTR_ID, 0, Constants.DBName());
         }
 
@@ -432,7 +431,6 @@ namespace PRIRETIA
                         int Text = Convert.ToInt16((Math.Truncate((allWidth * 0.4))) - 1);
                         int Soll = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
                         int Haben = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
-                        int Saldo = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
 
                         this.rgvBuchungen.Columns["Buchungsdatum"].Width = Datum;
                         this.rgvBuchungen.Columns["Soll"].Width = Soll;
@@ -453,7 +451,6 @@ namespace PRIRETIA
                             int Text = Convert.ToInt16((Math.Truncate((allWidth * 0.4))) - 1);
                             int Soll = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
                             int Haben = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
-                            int Saldo = Convert.ToInt16((Math.Truncate((allWidth * 0.1))) - 1);
 
                             this.rgvBuhaDetails.Columns["Buchungsdatum"].Width = Datum;
                             this.rgvBuhaDetails.Columns["Soll"].Width = Soll;

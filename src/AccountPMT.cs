@@ -628,7 +628,7 @@ namespace PRIRETIA
                 if (tabControl1.SelectedTab == tabBuhaList && rgvCLISalden.SelectedRows.Count > 0)
                 {
                     //Zeige Mietkonto
-                    int konto = Convert.ToInt32((rgvCLISalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto);
+                    int konto = (rgvCLISalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto;
 
                     //Lade Alle Buchungen im Zeitraum
                     BuchungenKTO = curClient.BuchungsListCLI(curPMT.CLI, konto, 
@@ -647,7 +647,7 @@ namespace PRIRETIA
                 else if (tabControl1.SelectedTab == tabBuhaDetails && rgvBuchungen.SelectedRows.Count > 0)
                 {
                     //Buha ID auslesen
-                    int ID = Convert.ToInt32((rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).ID);
+                    int ID = (rgvBuchungen.SelectedRows[0].DataBoundItem as Buha).ID;
 
                     //Details anzeigen
                     PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] linesBuha;
@@ -664,10 +664,9 @@ namespace PRIRETIA
                 else if (tabControl1.SelectedTab == tabBeschluss && rgvBBuch.SelectedRows.Count > 0)
                 {
                     //Beschluss anzeigen
-                    int indexBBuch = rgvBBuch.SelectedRows[0].Index;
                     // LFD is the running number that identifies the resolution passed to
                     // GetBeschluss.
-                    int LFDBBuch = Convert.ToInt32((rgvBBuch.SelectedRows[0].DataBoundItem as BBuch).LFD);
+                    int LFDBBuch = (rgvBBuch.SelectedRows[0].DataBoundItem as BBuch).LFD;
 
                     PRIRETIA.OBBEMEX_ONLINE_SERVER.Beschluss curBeschl 
                         = curClient.GetBeschluss(curPMT.OBJ, LFDBBuch, Constants.DBName());

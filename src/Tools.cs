@@ -134,7 +134,7 @@ namespace PRIRETIA
             {
                 if (k.KTO == KTO)
                 {
-                    return k.Bezeichnung; ;
+                    return k.Bezeichnung;
                 }
             }
             return "";
