@@ -61,7 +61,7 @@ namespace PRIRETIA
             this.button4 = new System.Windows.Forms.Button();
             this.label13 = new System.Windows.Forms.Label();
             this.tbTimeSpanOBJ = new System.Windows.Forms.TextBox();
-            this.rgvCLISalden = new Telerik.WinControls.UI.RadGridView();
+            this.rgvOBJSalden = new Telerik.WinControls.UI.RadGridView();
             this.tabBBuch = new System.Windows.Forms.TabPage();
             this.rgvBBuch = new Telerik.WinControls.UI.RadGridView();
             this.tabBeschluss = new System.Windows.Forms.TabPage();
@@ -96,8 +96,8 @@ namespace PRIRETIA
             ((System.ComponentModel.ISupportInitialize)(this.rgvDocuments.MasterTemplate)).BeginInit();
             this.tabOBJSalden.SuspendLayout();
             this.panel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.rgvCLISalden)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rgvCLISalden.MasterTemplate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgvOBJSalden)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgvOBJSalden.MasterTemplate)).BeginInit();
             this.tabBBuch.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rgvBBuch)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgvBBuch.MasterTemplate)).BeginInit();
@@ -499,7 +499,7 @@ namespace PRIRETIA
             // tabOBJSalden
             // 
             this.tabOBJSalden.Controls.Add(this.panel2);
-            this.tabOBJSalden.Controls.Add(this.rgvCLISalden);
+            this.tabOBJSalden.Controls.Add(this.rgvOBJSalden);
             this.tabOBJSalden.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.tabOBJSalden.Location = new System.Drawing.Point(4, 22);
             this.tabOBJSalden.Name = "tabOBJSalden";
@@ -557,19 +557,19 @@ namespace PRIRETIA
             this.tbTimeSpanOBJ.Size = new System.Drawing.Size(143, 20);
             this.tbTimeSpanOBJ.TabIndex = 10;
             // 
-            // rgvCLISalden
+            // rgvOBJSalden
             // 
-            this.rgvCLISalden.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.rgvCLISalden.AutoScroll = true;
-            this.rgvCLISalden.Location = new System.Drawing.Point(0, 47);
-            this.rgvCLISalden.MasterTemplate.AllowDeleteRow = false;
-            this.rgvCLISalden.MasterTemplate.AllowDragToGroup = false;
-            this.rgvCLISalden.MasterTemplate.EnableGrouping = false;
-            this.rgvCLISalden.Name = "rgvCLISalden";
-            this.rgvCLISalden.ReadOnly = true;
-            this.rgvCLISalden.Size = new System.Drawing.Size(544, 430);
-            this.rgvCLISalden.TabIndex = 10;
-            this.rgvCLISalden.Text = "radGridView1";
+            this.rgvOBJSalden.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.rgvOBJSalden.AutoScroll = true;
+            this.rgvOBJSalden.Location = new System.Drawing.Point(0, 47);
+            this.rgvOBJSalden.MasterTemplate.AllowDeleteRow = false;
+            this.rgvOBJSalden.MasterTemplate.AllowDragToGroup = false;
+            this.rgvOBJSalden.MasterTemplate.EnableGrouping = false;
+            this.rgvOBJSalden.Name = "rgvOBJSalden";
+            this.rgvOBJSalden.ReadOnly = true;
+            this.rgvOBJSalden.Size = new System.Drawing.Size(544, 430);
+            this.rgvOBJSalden.TabIndex = 10;
+            this.rgvOBJSalden.Text = "radGridView1";
             // 
             // tabBBuch
             // 
@@ -854,8 +854,8 @@ namespace PRIRETIA
             this.tabOBJSalden.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.rgvCLISalden.MasterTemplate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rgvCLISalden)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgvOBJSalden.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgvOBJSalden)).EndInit();
             this.tabBBuch.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rgvBBuch.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgvBBuch)).EndInit();
@@ -910,7 +910,7 @@ namespace PRIRETIA
         private System.Windows.Forms.Label lbSaldo;
         private System.Windows.Forms.Label label14;
         private Telerik.WinControls.UI.RadGridView rgvBBuch;
-        private Telerik.WinControls.UI.RadGridView rgvCLISalden;
+        private Telerik.WinControls.UI.RadGridView rgvOBJSalden;
         private System.Windows.Forms.TreeView tvDocuments;
         private System.Windows.Forms.TabPage tabBuhaList;
         private Telerik.WinControls.UI.RadGridView rgvBuchungen;

@@ -21,7 +21,7 @@ namespace PRIRETIA
         private PRIRETIA.OBBEMEX_ONLINE_SERVER.Einzelbuchungen[] BuchungenKTO;
         private PRIRETIA.OBBEMEX_ONLINE_SERVER.BBuch[] Beschlussbuch;
         private Thread T_GetBBuch;
-        private PRIRETIA.OBBEMEX_ONLINE_SERVER.KTOSaldo[] CLISalden;
+        private PRIRETIA.OBBEMEX_ONLINE_SERVER.KTOSaldo[] OBJSalden;
 
         //Wirtschaftsjahre
         private DateTime StartWJahrWHGKTO;
@@ -62,11 +62,11 @@ namespace PRIRETIA
             Beschlussbuch = curClient.GetBeschluesse(curPMT.OBJ, Constants.DBName());
         }
 
-        private void GetCLISalden()
+        private void GetOBJSalden()
         {
             // The balances cover the same inclusive one-year window as the bookings, counted from
             // StartWJahrOBJSalden.
-            CLISalden = curClient.GetSalden(0, curPMT.OBJ, curKonten, 
+            OBJSalden = curClient.GetSalden(0, curPMT.OBJ, curKonten, 
                 StartWJahrOBJSalden, StartWJahrOBJSalden.AddYears(1).AddDays(-1), Constants.DBName());            
         }
 
@@ -131,17 +131,17 @@ namespace PRIRETIA
                     break;
 
                 case 1: //Objektsalden
-                    w = rgvCLISalden.Width;
+                    w = rgvOBJSalden.Width;
 
                     textWidth = Convert.ToInt16(Math.Truncate((w * 0.4))) - 1;
                     startwertWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
                     bewegungWidth = Convert.ToInt16(Math.Truncate((w * 0.2))) - 1;
                     saldoWidth = Convert.ToInt16(Math.Truncate((w * 0.15))) - 1;
 
-                    rgvCLISalden.Columns["Bezeichnung"].Width = textWidth;
-                    rgvCLISalden.Columns["Startwert"].Width = startwertWidth;
-                    rgvCLISalden.Columns["Bewegung"].Width = bewegungWidth;
-                    rgvCLISalden.Columns["Saldo"].Width = saldoWidth;
+                    rgvOBJSalden.Columns["Bezeichnung"].Width = textWidth;
+                    rgvOBJSalden.Columns["Startwert"].Width = startwertWidth;
+                    rgvOBJSalden.Columns["Bewegung"].Width = bewegungWidth;
+                    rgvOBJSalden.Columns["Saldo"].Width = saldoWidth;
                     break;
 
                 case 2: //Beschlussbuch
@@ -263,30 +263,30 @@ namespace PRIRETIA
                     SetColumnWidth(0);
                     break;
 
-                case 1: //CLI Salden
+                case 1: //Objektsalden
                     tbTimeSpanOBJ.Text = StartWJahrOBJSalden.ToShortDateString() + " - " +
                         StartWJahrOBJSalden.AddYears(1).AddDays(-1).ToShortDateString();
 
                     //Lade Salden 
-                    GetCLISalden();
+                    GetOBJSalden();
 
                     //Datasource
                     OBBEMEXSaldo[] SaldenListe;
                     // The balances are joined with the account list. The Konto column is hidden
                     // but still read when the bookings tab opens.
-                    SaldenListe = Salden.Data(CLISalden, curKonten);
-                    rgvCLISalden.DataSource = SaldenListe;
-                    rgvCLISalden.Columns["Next"].IsVisible = false;
-                    rgvCLISalden.Columns["Konto"].IsVisible = false;
-                    rgvCLISalden.Columns["Startwert"].TextAlignment =
+                    SaldenListe = Salden.Data(OBJSalden, curKonten);
+                    rgvOBJSalden.DataSource = SaldenListe;
+                    rgvOBJSalden.Columns["Next"].IsVisible = false;
+                    rgvOBJSalden.Columns["Konto"].IsVisible = false;
+                    rgvOBJSalden.Columns["Startwert"].TextAlignment =
                         System.Drawing.ContentAlignment.MiddleRight;
-                    rgvCLISalden.Columns["Bewegung"].TextAlignment =
+                    rgvOBJSalden.Columns["Bewegung"].TextAlignment =
                         System.Drawing.ContentAlignment.MiddleRight;
-                    rgvCLISalden.Columns["Saldo"].TextAlignment =
+                    rgvOBJSalden.Columns["Saldo"].TextAlignment =
                         System.Drawing.ContentAlignment.MiddleRight;
 
                     // Startwert is shown as the opening balance.
-                    rgvCLISalden.Columns["Startwert"].HeaderText = "Eröffnung";
+                    rgvOBJSalden.Columns["Startwert"].HeaderText = "Eröffnung";
 
                     SetColumnWidth(1);
                     break;
@@ -493,7 +493,7 @@ namespace PRIRETIA
             {
                 SetColumnWidth(0);
             }
-            if (rgvCLISalden.DataSource != null)
+            if (rgvOBJSalden.DataSource != null)
             {
                 SetColumnWidth(1);
             }
@@ -625,10 +625,10 @@ namespace PRIRETIA
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-                if (tabControl1.SelectedTab == tabBuhaList && rgvCLISalden.SelectedRows.Count > 0)
+                if (tabControl1.SelectedTab == tabBuhaList && rgvOBJSalden.SelectedRows.Count > 0)
                 {
                     //Zeige Mietkonto
-                    int konto = (rgvCLISalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto;
+                    int konto = (rgvOBJSalden.SelectedRows[0].DataBoundItem as OBBEMEXSaldo).Konto;
 
                     //Lade Alle Buchungen im Zeitraum
                     BuchungenKTO = curClient.BuchungsListCLI(curPMT.CLI, konto, 

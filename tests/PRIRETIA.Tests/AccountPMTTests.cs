@@ -104,7 +104,7 @@ namespace PRIRETIA.Tests
         public void ObjectBalancesThenBookingsAndDetailsOfTheSelectedAccountWithReceipts()
         {
             Click("lbOBJSalden");
-            RadGridView balances = Grid("rgvCLISalden");
+            RadGridView balances = Grid("rgvOBJSalden");
             Assert.Equal(new[] { "Objektsalden", "Buchungen", "Buchungs-Details" }, Ui.Tabs(contract));
             Assert.Equal(new[] { "Hausgeld", "Instandhaltung", "Verwaltervergütung" }, Ui.Column(balances, "Bezeichnung"));
             Assert.Equal(new[] { "895,00", "-980,00", "-1.200,00" }, Ui.Column(balances, "Saldo"));
@@ -177,7 +177,7 @@ namespace PRIRETIA.Tests
             {
                 Click("button4");
             }
-            Assert.Equal(0, Grid("rgvCLISalden").Rows.Count);
+            Assert.Equal(0, Grid("rgvOBJSalden").Rows.Count);
             Ui.SelectTab(contract, "tabBuhaList");
             Assert.Equal(0, bookings.Rows.Count);
         }
